@@ -1,0 +1,13 @@
+namespace LitJson {
+
+	public enum JsonType {
+		None,
+		Object,
+		Array,
+		String,
+		Int,
+		Long,
+		Double,
+		Boolean
+	}
+}
