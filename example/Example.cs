@@ -18,7 +18,7 @@ platform.RateGame(PlatformConstants.app_id);
 platform.LoginGameCenter();
 platform.PostScore(1200, PlatformConstants.leaderboard_id_Garden);
 platform.ShowLeaderboard(PlatformConstants.leaderboard_id_Garden);
-platform.GetAllPurchasableItems(string.Join(",", PlatformConstants.item_id_doubelcoin, PlatformConstants.item_id_remove_ad, PlatformConstants.item_id_coin200, PlatformConstants.item_id_coin500, PlatformConstants.item_id_coin1100));
+platform.GetAllPurchasableItems(string.Join(",", PlatformConstants.item_id_doublecoin, PlatformConstants.item_id_remove_ad, PlatformConstants.item_id_coin200, PlatformConstants.item_id_coin500, PlatformConstants.item_id_coin1100));
 platform.BuyItem(PlatformConstants.item_id_remove_ad);
 platform.RestoreItems();
 platform.ShareGame("I scored 1200", PlatformConstants.share_url, PlatformConstants.share_thumbimg);

@@ -107,7 +107,7 @@ public class Tests {
 	{
 		platform.GetAllPurchasableItems(PlatformConstants.item_id_remove_ad + "," + PlatformConstants.item_id_coin200);
 		Assert.Equal("GetAllPurchasableItems_ com.example.games.unity.gogogo.removead,com.example.games.unity.gogogo.one", Last());
-		platform.BuyItem(PlatformConstants.item_id_doubelcoin);
+		platform.BuyItem(PlatformConstants.item_id_doublecoin);
 		Assert.Equal("BuyItem_ com.example.games.unity.gogogo.doublecoin not paid", Last());
 		platform.RestoreItems();
 		Assert.Equal("RestoreItems_", Last());

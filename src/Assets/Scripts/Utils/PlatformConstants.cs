@@ -18,7 +18,7 @@ public static class PlatformConstants {
 	public const string leaderboard_id_Arboreal = "YOUR_LEADERBOARD_ID_ARBOREAL";
 	public const string leaderboard_id_Canyon = "YOUR_LEADERBOARD_ID_CANYON";
 	public const string leaderboard_id_Grassland = "YOUR_LEADERBOARD_ID_GRASSLAND";
-	public const string item_id_doubelcoin = "com.example.games.unity.gogogo.doublecoin";
+	public const string item_id_doublecoin = "com.example.games.unity.gogogo.doublecoin";
     public const string item_id_remove_ad = "com.example.games.unity.gogogo.removead";
     public const string item_id_coin200 = "com.example.games.unity.gogogo.one";
     public const string item_id_coin500 = "com.example.games.unity.gogogo.two";
