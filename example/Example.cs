@@ -23,7 +23,7 @@ platform.BuyItem(PlatformConstants.item_id_remove_ad);
 platform.RestoreItems();
 platform.ShareGame("I scored 1200", PlatformConstants.share_url, PlatformConstants.share_thumbimg);
 platform.ShowWebView(PlatformConstants.my_web_view_url);
-platform.GameSartupFinished();
+platform.GameStartupFinished();
 
 // Unity running TakeScreenShot: one frame for each character on standard input.
 TakeScreenShot shot = new TakeScreenShot();

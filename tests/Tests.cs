@@ -130,7 +130,7 @@ public class Tests {
 	[Fact]
 	public void StartupFinished()
 	{
-		platform.GameSartupFinished();
+		platform.GameStartupFinished();
 		Assert.Equal("GameSartupFinished_", Last());
 	}
 }

@@ -20,5 +20,5 @@ public abstract class BasePlatformUtils {
 	public abstract void GetAllPurchasableItems(string items);
 	public abstract void ShareGame(string msg, string url, string img);
 	public abstract void ShowWebView(string url);
-	public abstract void GameSartupFinished();
+	public abstract void GameStartupFinished();
 }

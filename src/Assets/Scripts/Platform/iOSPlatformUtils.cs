@@ -65,7 +65,7 @@ public class iOSPlatformUtils : BasePlatformUtils {
     private static extern void ShowWebView_(string url);
    
     [DllImport ("__Internal",EntryPoint="GameSartupFinished_")]
-    private static extern void GameSartupFinished_();
+    private static extern void GameStartupFinished_();
 
 	public override void ShowAlertDialog(string msg, string btText)
 	{
@@ -159,8 +159,8 @@ public class iOSPlatformUtils : BasePlatformUtils {
         ShowWebView_ (url);
     }
 
-    public override void GameSartupFinished(){
-        GameSartupFinished_ ();
+    public override void GameStartupFinished(){
+        GameStartupFinished_ ();
     }
 
 }
